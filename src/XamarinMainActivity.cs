@@ -4,6 +4,7 @@ using Android.Views;
 using Android.Widget;
 using Android.Util;
 using Android.Graphics;
+using Android.Content.Res;
 using System;
 
 using Com.Gameloft.Android;
@@ -52,11 +53,23 @@ namespace XaLaunchANMP
 
 			public void OnGlobalLayout()
 			{
+				topView.GetWindowVisibleDisplayFrame(visibleRect);
+				int height = visibleRect.Height();
+				if (lastVisibleHeight != 0)
+				{
+					if (lastVisibleHeight - height > minThreshold)
+						Android.Util.Log.Info("KeyboardListener", "keyboard shown");
+					else if (height - lastVisibleHeight > minThreshold)
+						Android.Util.Log.Info("KeyboardListener", "keyboard hidden");
+				}
+				lastVisibleHeight = height;
 			}
 		}
 
 		public override void OnCreate(Bundle bundle)
 		{
+			base.OnCreate(bundle);
+			Window.DecorView.ViewTreeObserver.AddOnGlobalLayoutListener(new KeyboardListener(this));
 		}
     }
 }
