@@ -48,7 +48,7 @@ namespace XaLaunchANMP
 			{
 				this.topView = activity.Window.DecorView;
 				this.activity = activity;
-				this.minThreshold = (int)((decimal)Android.Util.TypedValue.ApplyDimension(ComplexUnitType.Dip, 200, Resources.System.DisplayMetrics));
+				this.minThreshold = (int)Android.Util.TypedValue.ApplyDimension(ComplexUnitType.Dip, 200, Resources.System.DisplayMetrics);
 			}
 
 			public void OnGlobalLayout()
