@@ -20,7 +20,7 @@ using Java.Util;
 using Javax.Xml.Parsers;
 using Javax.Xml.XPath;
 using Com.Gameloft.Android.ANMP.GloftA8HM;
-using Dalvik.SystemInternal;
+using Dalvik.SystemInterop;
 using Java.Lang.Reflect;
 #if !XA_BETAANDROID
 using Com.DeltaDNA.Android;

@@ -38,4 +38,4 @@ public class MainActivity:Activity{public virtual void OnCreate(Bundle bundle)=>
 public class DataStorage{}}
 namespace Com.Gameloft.Android.ANMP.GloftA8HM.Utils{public class StorageUtils{}}
 namespace Android.Widget{}namespace Android.Views.InputMethods{}namespace Android.Runtime{}namespace Java.IO{}namespace Java.Util{}namespace Java.Lang.Reflect{}
-namespace Javax.Xml.Parsers{}namespace Javax.Xml.XPath{}namespace Dalvik.SystemInternal{}namespace ANMP.Android{}namespace com.gameloft.android.XamarinLaunchMode{}namespace Com.DeltaDNA.Android{}
+namespace Javax.Xml.Parsers{}namespace Javax.Xml.XPath{}namespace Dalvik.SystemInterop{}namespace ANMP.Android{}namespace com.gameloft.android.XamarinLaunchMode{}namespace Com.DeltaDNA.Android{}
